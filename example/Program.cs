@@ -10,7 +10,7 @@ public static class Program {
     /// <summary>
     /// The flags in sprLang, in the order that SetIcon reads them: Polish at 3, Spanish at 5.
     /// </summary>
-    public static readonly string[] FlagNames = { "Russian", "German", "French", "Polish", "English", "Spanish", "Japanese", "Italian", "Chinese" };
+    private static readonly string[] FlagNames = { "Russian", "German", "French", "Polish", "English", "Spanish", "Japanese", "Italian", "Chinese" };
 
     /// <summary>
     /// Builds the scene's objects and sets the fields as the inspector would.
