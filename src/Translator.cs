@@ -106,9 +106,10 @@ public class Translator : MonoBehaviour {
                 IDLanguage = 3;
                 break;
 
-            // Only SystemLanguage.Chinese is matched here. The separate Simplified and Traditional
-            // values fall to the default and get English.
+            // Devices report Chinese as Simplified or Traditional; all three get the Chinese texts.
             case (SystemLanguage.Chinese):
+            case (SystemLanguage.ChineseSimplified):
+            case (SystemLanguage.ChineseTraditional):
                 PlayerPrefs.SetInt("OptionsLanguage", 8);
                 IDLanguage = 8;
                 break;

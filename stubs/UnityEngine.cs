@@ -22,27 +22,32 @@ namespace UnityEngine
     }
 
     /// <summary>
-    /// The nine languages that the scripts name, and Unknown for any other.
+    /// The nine languages that the scripts name, the two written forms of Chinese that devices
+    /// report, and Unknown for any other.
     /// </summary>
     public enum SystemLanguage {
-        Chinese, English, French, German, Italian, Japanese, Polish, Russian, Spanish, Unknown
+        Chinese, ChineseSimplified, ChineseTraditional, English, French, German, Italian, Japanese, Polish, Russian, Spanish, Unknown
     }
 
     public static class Application {
         /// <summary>
-        /// The device's language, read from this machine's UI culture (LANG on Linux).
+        /// The device's language, read from this machine's UI culture (LANG on Linux): the first
+        /// culture, from the UI culture up through its parents, whose English name gives a
+        /// language, so zh-CN, whose parent is "Chinese (Simplified)", gives ChineseSimplified.
         /// </summary>
         public static SystemLanguage systemLanguage
         {
             get
             {
-                CultureInfo culture = CultureInfo.CurrentUICulture;
-                while (!culture.Parent.Equals(CultureInfo.InvariantCulture))
+                for (CultureInfo culture = CultureInfo.CurrentUICulture; !culture.Equals(CultureInfo.InvariantCulture); culture = culture.Parent)
                 {
-                    culture = culture.Parent;
+                    SystemLanguage language;
+                    if (Enum.TryParse(new string(Array.FindAll(culture.EnglishName.ToCharArray(), char.IsLetter)), out language))
+                    {
+                        return language;
+                    }
                 }
-                SystemLanguage language;
-                return Enum.TryParse(culture.EnglishName, out language) ? language : SystemLanguage.Unknown;
+                return SystemLanguage.Unknown;
             }
         }
     }

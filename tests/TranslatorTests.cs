@@ -17,6 +17,7 @@ public class TranslatorTests {
     [Theory]
     [InlineData("es-ES", 3, 5, "Idioma", "Jugar", "Bueno")]
     [InlineData("sv-SE", 4, 4, "Language", "Play", "Okay")]
+    [InlineData("zh-CN", 8, 8, "语言", "玩", "好的")]
     public void StartSetsTheDeviceLanguage(string deviceCulture, int id, int flag, string language, string play, string ok)
     {
         Translator translator = StartOn(deviceCulture);
