@@ -4,7 +4,8 @@ using UnityEngine;
 
 /// <summary>
 /// Does Unity's part: builds the menu scene, calls Start and presses the buttons given as
-/// arguments ("next" for the language button, a number for a guide page).
+/// arguments ("next" for the language button, a number for a guide page, "reload" to load the
+/// menu scene again).
 /// </summary>
 public static class Program {
     /// <summary>
@@ -54,6 +55,11 @@ public static class Program {
             if (press == "next")
             {
                 translator.NextLanguage();
+            }
+            else if (press == "reload")
+            {
+                translator = BuildScene();
+                Start(translator);
             }
             else
             {

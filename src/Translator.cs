@@ -28,7 +28,8 @@ public class Translator : MonoBehaviour {
     public Sprite[] sprLang = new Sprite[9];
     /// <summary>
     /// This holds the current language ID, 0..8, as listed in the table above the class. It is
-    /// public, so the inspector can set it, but Start overwrites it from the device language.
+    /// public, so the inspector can set it, but Start overwrites it from the saved language, or
+    /// from the device language while none is saved.
     /// </summary>
     public int IDLanguage;
     public SpriteRenderer sprLangIcon;
@@ -55,10 +56,13 @@ public class Translator : MonoBehaviour {
     /// </summary>
     private void SetLanguage()
     {
-        // The device language is read and saved on every Start, so "OptionsLanguage" is
-        // overwritten each time the menu loads. A language picked with NextLanguage lasts only
-        // until the next Start, and nothing in this class reads the saved value back.
-        switch (Application.systemLanguage)
+        // A language saved under "OptionsLanguage", by an earlier Start or by NextLanguage, is
+        // kept. The device language is read and saved only while nothing is saved yet.
+        if (PlayerPrefs.HasKey("OptionsLanguage"))
+        {
+            IDLanguage = PlayerPrefs.GetInt("OptionsLanguage");
+        }
+        else switch (Application.systemLanguage)
         {
             case (SystemLanguage.Russian):
                 // Each case writes the same number to PlayerPrefs and to IDLanguage, so the two
@@ -144,11 +148,10 @@ public class Translator : MonoBehaviour {
         {
             IDLanguage = 0;
         }
+        PlayerPrefs.SetInt("OptionsLanguage", IDLanguage);
 
         //Установка иконки и текста
         SetIcon();
-        // The new ID is not written to "OptionsLanguage". Only Start writes that key, and it
-        // writes the device language.
         SetText();
 
         // The help text is set for whatever page controlMenu.stranica holds right now. That way

@@ -68,6 +68,16 @@ namespace UnityEngine
             int value;
             return ints.TryGetValue(key, out value) ? value : 0;
         }
+
+        public static bool HasKey(string key)
+        {
+            return ints.ContainsKey(key);
+        }
+
+        public static void DeleteAll()
+        {
+            ints.Clear();
+        }
     }
 }
 

@@ -9,6 +9,7 @@ public class TranslatorTests {
     private static Translator StartOn(string deviceCulture)
     {
         CultureInfo.CurrentUICulture = new CultureInfo(deviceCulture);
+        PlayerPrefs.DeleteAll();
         Translator translator = Program.BuildScene();
         Program.Start(translator);
         return translator;
@@ -31,7 +32,7 @@ public class TranslatorTests {
     }
 
     [Fact]
-    public void NextLanguageWalksTheIdsAndWrapsToRussian()
+    public void NextLanguageWalksTheIdsWrapsToRussianAndIsKeptAtTheNextStart()
     {
         Translator translator = StartOn("en-US");
 
@@ -48,7 +49,12 @@ public class TranslatorTests {
         Assert.Equal(0, translator.IDLanguage);
         Assert.Same(translator.sprLang[0], translator.sprLangIcon.sprite);
         Assert.Equal("Играть", translator.play.text);
-        Assert.Equal(4, PlayerPrefs.GetInt("OptionsLanguage"));
+        Assert.Equal(0, PlayerPrefs.GetInt("OptionsLanguage"));
+
+        Translator reloaded = Program.BuildScene();
+        Program.Start(reloaded);
+        Assert.Equal(0, reloaded.IDLanguage);
+        Assert.Equal("Играть", reloaded.play.text);
     }
 
     [Fact]
